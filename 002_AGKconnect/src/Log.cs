@@ -1,0 +1,39 @@
+using System;
+using System.IO;
+using System.Windows.Forms;
+
+namespace AGKconnect
+{
+    static class Log
+    {
+        static StreamWriter _sw;
+        static bool _logFileOpen;
+        public static Form Parent;
+
+        /// <summary>
+        /// Opens with append false, so each start overwrites the previous log.
+        /// </summary>
+        public static void OpenLogFile()
+        {
+            _sw = new StreamWriter(AppDomain.CurrentDomain.BaseDirectory + "\\log.txt", false);
+            _logFileOpen = true;
+        }
+
+        public static void OpenLogFile(string fileName)
+        {
+            _sw = new StreamWriter(fileName, false);
+            _logFileOpen = true;
+        }
+
+        /// <summary>
+        /// Opens the default file lazily; writes are not locked or flushed, so concurrent callbacks
+        /// share one writer.
+        /// </summary>
+        public static void Add(string text)
+        {
+            if (!_logFileOpen) OpenLogFile();
+
+            _sw.WriteLine(text);
+        }
+    }
+}
