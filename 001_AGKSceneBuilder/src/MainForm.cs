@@ -61,7 +61,7 @@ namespace AGK_Scene_Builder
         public MainForm()
         {
             InitializeComponent();
-            Process myProcess = Agk.StartAgk("scenebuilder\\scenebuilder.exe");
+            Process myProcess = Agk.StartAgk(Path.Combine("scenebuilder", "scenebuilder.exe"));
             if (myProcess == null) return;
             // The engine's main window handle is only usable once it has reached idle, so this
             // wait must come before SetParent.
@@ -118,13 +118,11 @@ namespace AGK_Scene_Builder
         private void LoadPax()
         {
             ClearPax();
-            var filePaths = Directory.GetFiles("media\\", "*.pax");
-            // Takes the bare name from the path. For example, "media\fire.pax" gives "fire". A
-            // path with more than one dot or more than one backslash would give a different part
-            // of it.
-            foreach (var paxName in filePaths.Select(file => file.Split('.')[0].Split('\\')[1]))
+            var filePaths = Directory.GetFiles("media", "*.pax");
+            // Takes the bare name from the path. For example, "media\fire.pax" gives "fire".
+            foreach (var paxName in filePaths.Select(Path.GetFileNameWithoutExtension))
             {
-                LoadPax("media\\", paxName+".pax", paxName);
+                LoadPax("media", paxName+".pax", paxName);
             }
         }
 
@@ -238,10 +236,10 @@ namespace AGK_Scene_Builder
                     switch (com)
                     {
                         case "LoadImage":
-                            // The engine sends a path relative to its media folder. The last
-                            // backslash-separated part becomes the library key.
+                            // The engine sends a path relative to its media folder. The file
+                            // name becomes the library key.
                             val = Agk.MediaFolder + val;
-                            var fileName = val.Split('\\')[val.Split('\\').Count() - 1];
+                            var fileName = Path.GetFileName(val);
                             LoadImage(fileName, val);
                             break;
                         case "Ambient":
@@ -489,7 +487,7 @@ namespace AGK_Scene_Builder
             // Cancelling the dialog returns here, so the wait cursor set above stays on.
             if (openFileDialog1.ShowDialog() != DialogResult.OK) return;
             var parent = Directory.GetParent(openFileDialog1.FileName);
-            var value = openFileDialog1.FileName.Split('\\');
+            var value = openFileDialog1.FileName.Split(Path.DirectorySeparatorChar);
             // The scene name is the file name up to its first dot. For example,
             // "C:\scenes\level1.json" gives "level1".
             _sceneName = value[value.Count() - 1];
@@ -673,7 +671,7 @@ namespace AGK_Scene_Builder
             {
                 foreach (var fileName in fd.FileNames)
                 {
-                    var value = fileName.Split('\\');
+                    var value = fileName.Split(Path.DirectorySeparatorChar);
                     var name = value[value.Count() - 1];
 
                     if (!ImageLibrary.ContainsKey(name))
@@ -880,8 +878,8 @@ namespace AGK_Scene_Builder
             {
                 ParticleFlowLayoutPanel.Controls.Remove(con);
                 con.Dispose();
-                File.Delete("media\\" + name + ".pax");
-                File.Delete("scenebuilder\\media\\scene\\" + name + ".pax");
+                File.Delete(Path.Combine("media", name + ".pax"));
+                File.Delete(Path.Combine("scenebuilder", "media", "scene", name + ".pax"));
             }
         }
 
@@ -893,7 +891,7 @@ namespace AGK_Scene_Builder
         {
             var emitter = new PaxEmitter(folder, fileName);
             PaxEmitters.Add(emitter);
-            DirectoryCopy("media\\", "scenebuilder\\media\\scene\\", false);
+            DirectoryCopy("media", Path.Combine("scenebuilder", "media", "scene"), false);
             Agk.CommList.Add("PaxLoad:" + emitter.Name);
             AddParticleTile(paxName);
         }
@@ -1278,6 +1276,7 @@ namespace AGK_Scene_Builder
         private void aboutAGKSceneBuilderToolStripMenuItem_Click(object sender, EventArgs e)
         {
             var aboutForm = new AboutBox1();
+            aboutForm.ShowDialog();
         }
 
         private void resetZoomToolStripMenuItem_Click(object sender, EventArgs e)

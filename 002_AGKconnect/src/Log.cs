@@ -15,7 +15,7 @@ namespace AGKconnect
         /// </summary>
         public static void OpenLogFile()
         {
-            _sw = new StreamWriter(AppDomain.CurrentDomain.BaseDirectory + "\\log.txt", false);
+            _sw = new StreamWriter(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "log.txt"), false);
             _logFileOpen = true;
         }
 

@@ -13,13 +13,13 @@ namespace PaxEditor
     /// </summary>
     public class Agk
     {
-        public static string MediaFolder = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location) + @"\media\";
-        public static string AppData = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData) + @"\AGKApps\pax\media\";
+        public static string MediaFolder = Path.Combine(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location), "media") + Path.DirectorySeparatorChar;
+        public static string AppData = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "AGKApps", "pax", "media") + Path.DirectorySeparatorChar;
         public Process Process;
         public List<string> CommList = new List<string>();
         public Control Control;
-        private string _commToAgk;
-        private string _commToApp;
+        protected string _commToAgk;
+        protected string _commToApp;
 
         public nint WindowHandle; 
 

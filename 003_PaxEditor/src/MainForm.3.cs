@@ -476,7 +476,7 @@ namespace PaxEditor
             var val=_emitterSet.CreateOutput();
             try
             {
-                var fileName = "media\\" + NameLabel.Text + ".pax";
+                var fileName = Path.Combine("media", NameLabel.Text + ".pax");
                 if (File.Exists(fileName))
                 {
                     if (MessageBox.Show("Overwrite existing particle system?", "Warning", MessageBoxButtons.YesNo,
@@ -491,10 +491,10 @@ namespace PaxEditor
                 {
                     try
                     {
-                        var imageFileName = "media\\" + image.Key;
+                        var imageFileName = Path.Combine("media", image.Key);
                         if (!File.Exists(imageFileName))
                         {
-                            image.Value.Save("media\\" + image.Key);
+                            image.Value.Save(Path.Combine("media", image.Key));
                         }
                     }
                     catch
@@ -539,7 +539,7 @@ namespace PaxEditor
                 if (list.Count > 0)
                 {
                     // Images are resolved relative to the folder of the opened file.
-                    _emitterSet = new EmitterSet(list, new FileInfo(fileDialog.FileName).DirectoryName + "\\");
+                    _emitterSet = new EmitterSet(list, new FileInfo(fileDialog.FileName).DirectoryName + Path.DirectorySeparatorChar);
                     ImageList = _emitterSet.ImageList;
                     treeView1.Nodes.Clear();
                     treeView1.Nodes.Add(_emitterSet.Name);
@@ -572,7 +572,7 @@ namespace PaxEditor
                 var val = _emitterSet.CreateOutput();
                 try
                 {
-                    var fileName = "particles\\" + NameLabel.Text + ".pax";
+                    var fileName = Path.Combine("media", NameLabel.Text + ".pax");
                     if (File.Exists(fileName))
                     {
                         if (MessageBox.Show("Overwrite existing particle system?", "Warning", MessageBoxButtons.YesNo,
@@ -590,7 +590,7 @@ namespace PaxEditor
                     var answered = false;
                     foreach (var image in ImageList)
                     {
-                        var imageFileName = "particles\\" + image.Key;
+                        var imageFileName = Path.Combine("media", image.Key);
                         if (!overrideAll)
                         {
                             if (File.Exists(imageFileName))
@@ -607,7 +607,7 @@ namespace PaxEditor
                                 answered = true;
                             }
                         }
-                        if (answered) image.Value.Save("particles\\" + image.Key);
+                        if (answered) image.Value.Save(Path.Combine("media", image.Key));
                     }
                     MessageBox.Show("Saved Ok!");
                     Close();

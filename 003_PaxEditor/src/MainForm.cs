@@ -617,7 +617,7 @@ namespace PaxEditor
                 // Takes the text after the last backslash as the file name; images are keyed by
                 // file name alone, so two files with the same name in different folders share one
                 // cache entry.
-                string[] parts = file.Split('\\');
+                string[] parts = file.Split(Path.DirectorySeparatorChar);
                 string fileName = parts[parts.Count() - 1];
                 _emitterSet.EmitterList[_emitterSet.SelectedIndex].ImageName = fileName;
                 if (ImageList.ContainsKey(fileName))
