@@ -374,8 +374,6 @@ namespace AGK_Scene_Builder
                         break;
                 }
             }
-            // Drops any commands queued on the engine object that were not sent during this pass.
-            Agk.CommList.Clear();
         }
 
         private void debugOffToolStripMenuItem_Click(object sender, EventArgs e)
@@ -476,7 +474,6 @@ namespace AGK_Scene_Builder
         /// </summary>
         private void loadToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            UseWaitCursor = true;
             var openFileDialog1 = new OpenFileDialog
                 {
                     Filter = @"Scene Builder Files (.json)|*.json",
@@ -484,8 +481,8 @@ namespace AGK_Scene_Builder
                     Multiselect = false
                 };
 
-            // Cancelling the dialog returns here, so the wait cursor set above stays on.
             if (openFileDialog1.ShowDialog() != DialogResult.OK) return;
+            UseWaitCursor = true;
             var parent = Directory.GetParent(openFileDialog1.FileName);
             var value = openFileDialog1.FileName.Split(Path.DirectorySeparatorChar);
             // The scene name is the file name up to its first dot. For example,
@@ -909,9 +906,6 @@ namespace AGK_Scene_Builder
             };
             tile.Click += AddPaxEmitterButton_Click;
             tile.MouseDown += Particle_MouseDown;
-            // A click raises both AddPaxEmitterButton_Click and this handler, each sending AddPax.
-            // Only this one flushes the list immediately.
-            tile.Click += AddParticleTile_Click;
         }
 
         private void AddParticleTile_Click(object sender, EventArgs e)

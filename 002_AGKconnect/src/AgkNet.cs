@@ -191,12 +191,7 @@ namespace AGKconnect
                     // powers off/gets turned off)
                     if (!Client[uIdx].WorkerSocket.Connected)
                     {
-                        // The slot is cleared here only for in-game clients in a party; other
-                        // slots keep FlgInUse set and stay taken.
-                        if (Client[uIdx].State == ClientStateEnum.Game && Client[uIdx].PartyIndex > 0)
-                        {
-                            Client[uIdx].Clear();
-                        }
+                        Client[uIdx].Clear();
                         return;
                     }
 
@@ -236,14 +231,10 @@ namespace AGKconnect
                     {
                         // bye
                         Log.Add("Client " + uIdx + " disconnected  (6)");
-                        // Disconnect(true) keeps the socket object reusable; FlgInUse is left as
-                        // it is unless the in-game check below clears the slot.
+                        // Disconnect(true) keeps the socket object reusable; the slot is freed.
                         Client[uIdx].WorkerSocket.Disconnect(true);
 
-                        if (Client[uIdx].State == ClientStateEnum.Game && Client[uIdx].PartyIndex > 0)
-                        {
-                            Client[uIdx].Clear();
-                        }
+                        Client[uIdx].Clear();
                         return;
                     }
                     else if (Client[uIdx].PacketId == 5)
@@ -262,10 +253,7 @@ namespace AGKconnect
                         Log.Add("Unknown Packet ID " + Client[uIdx].PacketId + " on client " + uIdx);
 
                         Client[uIdx].WorkerSocket.Disconnect(true);
-                        if (Client[uIdx].State == ClientStateEnum.Game && Client[uIdx].PartyIndex > 0)
-                        {
-                            Client[uIdx].Clear();
-                        }
+                        Client[uIdx].Clear();
                         return;
                     }
 
@@ -276,10 +264,7 @@ namespace AGKconnect
                         Log.Add("Unknown Packet ID " + Client[uIdx].PacketId + " on client " + uIdx);
                         Client[uIdx].WorkerSocket.Disconnect(true);
 
-                        if (Client[uIdx].State == ClientStateEnum.Game && Client[uIdx].PartyIndex > 0)
-                        {
-                            Client[uIdx].Clear();
-                        }
+                        Client[uIdx].Clear();
                     }
                     else if (Client[uIdx].NeedLen > Client[uIdx].WorkerSocket.Available || iRecv < Client[uIdx].NeedLen)
                     {
@@ -547,8 +532,6 @@ namespace AGKconnect
         {
             try
             {
-                // Slot 0 is skipped, so the client in slot 0 can never be sent a result.
-                if (cIndex == 0) return;                        // index of 0 = client class has not been assigned to a connection, exit sub
                 Client[cIndex].PktResult.Result = result;
                 Client[cIndex].PktResult.Data1 = data1;
                 Client[cIndex].PktResult.Data2 = data2;

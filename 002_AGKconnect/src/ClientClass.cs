@@ -62,8 +62,8 @@ namespace AGKconnect
 
         public ClientClass()
         {
-            // PktMessage is created after Clear because Clear sets it to null; calling Clear again
-            // later leaves SendMessage without a message packet.
+            // Clear leaves the packets in place, so a reused slot can still send results and
+            // messages.
             Clear();
             PktResult = new PacketResult();
             PktMessage = new PacketMessage();
@@ -92,7 +92,6 @@ namespace AGKconnect
             LastPing = DateTime.MinValue;
             Latency = 0;
             _dataCount = 0;
-            PktMessage = null;
         }
 
         // sends a message to specified client of type string

@@ -8,6 +8,7 @@ namespace AGKconnect
     {
         static StreamWriter _sw;
         static bool _logFileOpen;
+        static readonly object LogLock = new object();
         public static Form Parent;
 
         /// <summary>
@@ -26,14 +27,17 @@ namespace AGKconnect
         }
 
         /// <summary>
-        /// Opens the default file lazily; writes are not locked or flushed, so concurrent callbacks
-        /// share one writer.
+        /// Opens the default file lazily; each line is flushed to the file, one writer at a time.
         /// </summary>
         public static void Add(string text)
         {
-            if (!_logFileOpen) OpenLogFile();
+            lock (LogLock)
+            {
+                if (!_logFileOpen) OpenLogFile();
 
-            _sw.WriteLine(text);
+                _sw.WriteLine(text);
+                _sw.Flush();
+            }
         }
     }
 }

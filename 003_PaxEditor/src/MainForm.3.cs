@@ -218,7 +218,7 @@ namespace PaxEditor
             {
                 ShowFlowControlTag("Radius", false);
                     ShowFlowControlTag("ShapeLength", false);
-                    ShowFlowControlTag("ShapeWidth", false);
+                    ShowFlowControlTag("ShapeHeight", false);
                 EmissionLabel.Text = "+Emission";
                 EmissionButton.Text = "+";
             }
@@ -231,22 +231,22 @@ namespace PaxEditor
                     case "Point":
                         ShowFlowControlTag("Radius", false);
                         ShowFlowControlTag("ShapeLength", false);
-                        ShowFlowControlTag("ShapeWidth", false);
+                        ShowFlowControlTag("ShapeHeight", false);
                         break;
                     case "Radius":
                         ShowFlowControlTag("Radius", true);
                         ShowFlowControlTag("ShapeLength", false);
-                        ShowFlowControlTag("ShapeWidth", false);
+                        ShowFlowControlTag("ShapeHeight", false);
                         break;
                     case "Line":
                         ShowFlowControlTag("Radius", false);
                         ShowFlowControlTag("ShapeLength", true);
-                        ShowFlowControlTag("ShapeWidth", false);
+                        ShowFlowControlTag("ShapeHeight", false);
                         break;
                     case "Rectangle":
                         ShowFlowControlTag("Radius", false);
                         ShowFlowControlTag("ShapeLength", true);
-                        ShowFlowControlTag("ShapeWidth", true);
+                        ShowFlowControlTag("ShapeHeight", true);
                         break;
                 }
                 if (_continuous)
@@ -509,13 +509,8 @@ namespace PaxEditor
             }
         }
 
-        /// <summary>
-        /// _loading stays true if the dialog is cancelled, because the method returns before it is
-        /// reset.
-        /// </summary>
         private void openToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            _loading = true;
             var fileDialog = new OpenFileDialog();
             fileDialog.Filter = "pax files (*.pax)|*.pax";
             fileDialog.FilterIndex = 2;
@@ -526,6 +521,7 @@ namespace PaxEditor
             {
                 if (!File.Exists(fileDialog.FileName))
                     return;
+                _loading = true;
                 var list = new List<string>();
                 using (StreamReader inFile = new StreamReader(fileDialog.FileName))
                 {
@@ -577,15 +573,17 @@ namespace PaxEditor
                     {
                         if (MessageBox.Show("Overwrite existing particle system?", "Warning", MessageBoxButtons.YesNo,
                             MessageBoxIcon.Warning) != DialogResult.Yes)
+                        {
+                            _loading = false;
                             return;
+                        }
                     }
                     using (var outfile = new StreamWriter(fileName))
                     {
                         outfile.WriteLine(val);
                     }
                     // After the first "yes", all later existing images are overwritten without
-                    // asking. Once any file is skipped or written new, answered stays true, so
-                    // later images are saved as well.
+                    // asking. A new file is always written; a declined one is skipped.
                     var overrideAll = false;
                     var answered = false;
                     foreach (var image in ImageList)
@@ -607,10 +605,9 @@ namespace PaxEditor
                                 answered = true;
                             }
                         }
-                        if (answered) image.Value.Save(Path.Combine("media", image.Key));
+                        if (answered || overrideAll) image.Value.Save(Path.Combine("media", image.Key));
                     }
                     MessageBox.Show("Saved Ok!");
-                    Close();
                 }
                 catch (Exception error)
                 {
@@ -618,9 +615,8 @@ namespace PaxEditor
                 }
             }
 
-            // This code runs whether or not the save step succeeded, and even after the form was
-            // asked to close. An early return on a declined overwrite skips it and leaves _loading
-            // true.
+            // This code runs whether or not the save step succeeded; a declined overwrite returns
+            // before it.
             _emitterSet = new EmitterSet();
             _emitterSet.EmitterList.Add(new Emitter("untitled emitter",0,0,true, "glow.png", Agk.MediaFolder, ref ImageList));
             Agk.Comm("EmitterSet", _emitterSet.CreateOutput());

@@ -183,6 +183,8 @@ namespace PaxEditor
         private MetroButton MoveDownButton;
         private MetroButton MoveUpButton;
         private ToolStripMenuItem newToolStripMenuItem;
+        private ToolStripMenuItem openToolStripMenuItem;
+        private ToolStripMenuItem exitToolStripMenuItem;
         private Panel GravityPanel;
         private NumericUpDown GravityUpDown;
         private MetroLabel label32;
