@@ -753,7 +753,7 @@ namespace PaxEditor
             this.MovementLabel.TabIndex = 13;
             this.MovementLabel.Text = "+Movement";
             this.MovementLabel.Theme = MetroFramework.MetroThemeStyle.Dark;
-            this.MovementLabel.Click += new System.EventHandler(this.ParticleLabel_Click);
+            this.MovementLabel.Click += new System.EventHandler(this.MovementButton_Click);
             // 
             // MovementLine2
             // 
@@ -1778,7 +1778,7 @@ namespace PaxEditor
             this.ColorLabel.TabIndex = 13;
             this.ColorLabel.Text = "+Color";
             this.ColorLabel.Theme = MetroFramework.MetroThemeStyle.Dark;
-            this.ColorLabel.Click += new System.EventHandler(this.ParticleLabel_Click);
+            this.ColorLabel.Click += new System.EventHandler(this.ColorButton_Click);
             // 
             // ColorLine2
             // 

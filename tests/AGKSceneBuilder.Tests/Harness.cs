@@ -60,6 +60,15 @@ namespace AGKSceneBuilder.Tests
             Pump(20);
         }
 
+        /// <summary>
+        /// Types a value into a numeric box and leaves it, as a user does.
+        /// </summary>
+        public static void Type(NumericUpDown box, string text)
+        {
+            box.Text = text;
+            Call(box, "ValidateEditText");
+        }
+
         public static void Raise(Control control, string onEvent, EventArgs args)
         {
             Call(control, onEvent, args);
