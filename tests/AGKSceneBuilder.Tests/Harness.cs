@@ -113,9 +113,19 @@ namespace AGKSceneBuilder.Tests
             return path;
         }
 
+        static readonly string TempRoot = Path.Combine(Path.GetTempPath(), "agk-tests");
+
+        static Ui()
+        {
+            if (Directory.Exists(TempRoot)) Directory.Delete(TempRoot, true);
+        }
+
+        /// <summary>
+        /// A new folder for one test's files; the next run removes them all.
+        /// </summary>
         public static string TempFolder()
         {
-            var folder = Path.Combine(Path.GetTempPath(), "agk-tests-" + Guid.NewGuid().ToString("N"));
+            var folder = Path.Combine(TempRoot, Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(folder);
             return folder;
         }
