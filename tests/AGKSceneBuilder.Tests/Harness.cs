@@ -241,6 +241,10 @@ namespace AGKSceneBuilder.Tests
         readonly Process _engine;
         readonly Thread _reader;
         volatile bool _stop;
+        const int SigStop = 19;
+
+        [System.Runtime.InteropServices.DllImport("libc")]
+        static extern int kill(int pid, int signal);
 
         public EngineDouble(string folder, Process engine)
         {
@@ -250,7 +254,7 @@ namespace AGKSceneBuilder.Tests
             File.Delete(_inFile);
             File.Delete(_outFile);
             _engine = engine;
-            if (_engine != null && !_engine.HasExited) Process.Start("kill", "-STOP " + _engine.Id).WaitForExit();
+            if (_engine != null && !_engine.HasExited) kill(_engine.Id, SigStop);
             _reader = new Thread(Read) { IsBackground = true };
             _reader.Start();
         }
