@@ -12,7 +12,7 @@ namespace PaxEditor
 
         public PaxEmitter(string folder, string fileName)
         {
-            Name = Path.GetFileNameWithoutExtension(Path.Combine(folder, fileName));
+            Name = Path.GetFileNameWithoutExtension(fileName);
         }
     }
 }
