@@ -27,7 +27,7 @@ namespace AGKSceneBuilder.Tests
 
         public void Dispose()
         {
-            AgkNet.Close();
+            Ui.CloseNet();
             AgkNet.Port = 0;
         }
 
@@ -111,7 +111,7 @@ namespace AGKSceneBuilder.Tests
             Assert.Equal(4503, AgkNet.Port);
             Assert.True(AgkNet.NetworkRunning);
             using (var client = new TcpClient("127.0.0.1", 4503)) Assert.True(client.Connected);
-            AgkNet.Close();
+            Ui.CloseNet();
             Assert.False(AgkNet.NetworkRunning);
             Assert.Throws<SocketException>(() => new TcpClient("127.0.0.1", 4503));
         }

@@ -113,6 +113,16 @@ namespace AGKSceneBuilder.Tests
             return path;
         }
 
+        /// <summary>
+        /// Stops AgkNet once every client that closed has been freed, so that no late callback of
+        /// theirs clears a slot of the next test's server.
+        /// </summary>
+        public static void CloseNet()
+        {
+            Assert.True(WaitUntil(() => AgkNet.Client.All(c => c == null || !c.FlgInUse), 4000));
+            AgkNet.Close();
+        }
+
         static readonly string TempRoot = Path.Combine(Path.GetTempPath(), "agk-tests");
 
         static Ui()
@@ -344,8 +354,8 @@ namespace AGKSceneBuilder.Tests
         {
             if (!Form.IsDisposed) Form.Close();
             Form.Dispose();
-            AgkNet.Close();
             Engine.Dispose();
+            Ui.CloseNet();
             _guard.Dispose();
             Assert.Empty(Dialogs.Unexpected);
         }
