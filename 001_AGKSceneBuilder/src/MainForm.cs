@@ -878,6 +878,7 @@ namespace AGK_Scene_Builder
                 File.Delete(Path.Combine("media", name + ".pax"));
                 File.Delete(Path.Combine("scenebuilder", "media", "scene", name + ".pax"));
             }
+            PaxEmitters.RemoveAll(emitter => emitter.Name == name);
         }
 
         /// <summary>

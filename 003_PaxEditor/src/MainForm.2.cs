@@ -56,14 +56,15 @@ namespace PaxEditor
 
 		private void MinLifeUpDown_ValueChanged( object sender, EventArgs e )
 		{
+			if ( _loading )
+				return;
+
 			// Min is clamped to Max before it is stored. Setting Value re-raises this event, and
 			// the second pass sees no conflict and does the store and send. The same
 			// clamp-then-store pattern is used by the other Min/Max handlers.
 			if ( MinLifeUpDown.Value > MaxLifeUpDown.Value )
 				MinLifeUpDown.Value = MaxLifeUpDown.Value;
 
-			// These life handlers have no _loading guard, so filling the controls during a load
-			// also writes the model and messages the preview.
 			_emitterSet.EmitterList[_emitterSet.SelectedIndex].MinLife =
 				Convert.ToInt32( MinLifeUpDown.Value );
 
@@ -72,6 +73,9 @@ namespace PaxEditor
 
 		private void MaxLifeUpDown_ValueChanged( object sender, EventArgs e )
 		{
+			if ( _loading )
+				return;
+
 			if ( MaxLifeUpDown.Value < MinLifeUpDown.Value )
 				MaxLifeUpDown.Value = MinLifeUpDown.Value;
 

@@ -537,6 +537,7 @@ namespace PaxEditor
                     // Images are resolved relative to the folder of the opened file.
                     _emitterSet = new EmitterSet(list, new FileInfo(fileDialog.FileName).DirectoryName + Path.DirectorySeparatorChar);
                     ImageList = _emitterSet.ImageList;
+                    NameLabel.Text = _emitterSet.Name;
                     treeView1.Nodes.Clear();
                     treeView1.Nodes.Add(_emitterSet.Name);
                     foreach (var emitter in _emitterSet.EmitterList)

@@ -603,7 +603,9 @@ namespace PaxEditor
             // A tree child's index is used directly as the list index, so tree order must always
             // match EmitterList order.
             _emitterSet.SelectedIndex = treeView1.SelectedNode.Index;
+            _loading = true;
             ShowEmitterFlowLayout();
+            _loading = false;
         }
 
         private void ImageButton_Click(object sender, EventArgs e)
@@ -661,7 +663,9 @@ namespace PaxEditor
                 {
                     _emitterSet.SelectedIndex = _emitterSet.EmitterList.Count - 1;
                 }
+                _loading = true;
                 ShowEmitterFlowLayout();
+                _loading = false;
             }
             // The button stays hidden during the pause so repeated clicks cannot fire another
             // removal.

@@ -6,8 +6,8 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using System.Text;
 using System.Windows.Forms;
+using EngineStandIns;
 
 namespace PaxPreview
 {
@@ -37,25 +37,10 @@ namespace PaxPreview
 
         void Poll(object sender, EventArgs e)
         {
-            if (File.Exists(_inFile))
+            foreach (var line in ExchangeFile.ReadBatch(_inFile) ?? new string[0])
             {
-                try
-                {
-                    var text = File.ReadAllText(_inFile);
-                    // A file still being written is read again on the next poll.
-                    if (text.EndsWith("\n") && new FileInfo(_inFile).Length == Encoding.UTF8.GetByteCount(text))
-                    {
-                        File.Delete(_inFile);
-                        foreach (var line in text.Split(new[] { "\r\n", "\n" }, StringSplitOptions.RemoveEmptyEntries))
-                        {
-                            Console.WriteLine("< " + line);
-                            if (line.StartsWith("GetNewOffset:")) _offsetWanted = true;
-                        }
-                    }
-                }
-                catch (IOException)
-                {
-                }
+                Console.WriteLine("< " + line);
+                if (line.StartsWith("GetNewOffset:")) _offsetWanted = true;
             }
             // A reply is written under another name and renamed, so it is never read half-written.
             if (_replies.Count == 0 || File.Exists(_outFile)) return;

@@ -14,6 +14,7 @@ using System.Net.Sockets;
 using System.Runtime.Serialization.Json;
 using System.Text;
 using System.Threading;
+using EngineStandIns;
 
 namespace SceneBuilderEngine
 {
@@ -65,21 +66,9 @@ namespace SceneBuilderEngine
             while (true)
             {
                 Thread.Sleep(50);
-                if (!File.Exists(inFile)) continue;
-                string text;
-                try
-                {
-                    text = File.ReadAllText(inFile);
-                    Thread.Sleep(20);
-                    // A file still being written is read again on the next poll.
-                    if (!text.EndsWith("\n") || new FileInfo(inFile).Length != Encoding.UTF8.GetByteCount(text)) continue;
-                    File.Delete(inFile);
-                }
-                catch (IOException)
-                {
-                    continue;
-                }
-                foreach (var line in text.Split(new[] { "\r\n", "\n" }, StringSplitOptions.RemoveEmptyEntries))
+                var lines = ExchangeFile.ReadBatch(inFile);
+                if (lines == null) continue;
+                foreach (var line in lines)
                 {
                     Console.WriteLine("< " + line);
                     try

@@ -241,7 +241,7 @@ namespace AGKSceneBuilder.Tests
 
     /// <summary>
     /// Plays an engine's part: the stand-in the form started is paused, and this reads the lines
-    /// the form writes to in.dat and answers in out.dat.
+    /// the form writes to in.dat, by the stand-ins' own rule, and answers in out.dat.
     /// </summary>
     sealed class EngineDouble : IDisposable
     {
@@ -274,17 +274,8 @@ namespace AGKSceneBuilder.Tests
             while (!_stop)
             {
                 Thread.Sleep(10);
-                try
-                {
-                    if (!File.Exists(_inFile)) continue;
-                    var text = File.ReadAllText(_inFile);
-                    if (!text.EndsWith("\n")) continue;
-                    File.Delete(_inFile);
-                    lock (_lines) _lines.AddRange(text.Split(new[] { "\r\n", "\n" }, StringSplitOptions.RemoveEmptyEntries));
-                }
-                catch (IOException)
-                {
-                }
+                var lines = EngineStandIns.ExchangeFile.ReadBatch(_inFile);
+                if (lines != null) lock (_lines) _lines.AddRange(lines);
             }
         }
 

@@ -140,6 +140,26 @@ namespace AGKSceneBuilder.Tests
         }
 
         [Fact]
+        public void SelectingOrRemovingAnEmitterFillsThePanelWithItsOwnValues()
+        {
+            using (var app = new ParticleEditorApp())
+            {
+                app.Click("AddEmitterButton");
+                app.SelectEmitter(1);
+                Ui.Type(app.Get<NumericUpDown>("MinLifeUpDown"), "500");
+                Ui.Type(app.Get<NumericUpDown>("MaxLifeUpDown"), "500");
+                app.SelectEmitter(0);
+                Assert.Equal(1000, app.Get<NumericUpDown>("MinLifeUpDown").Value);
+                Assert.Equal(new[] { 1000, 1000 }, new[] { Field<int>(app, "MinLife"), Field<int>(app, "MaxLife") });
+
+                app.SelectEmitter(1);
+                app.Click("RemoveEmitterButton");
+                Assert.Equal(1000, app.Get<NumericUpDown>("MinLifeUpDown").Value);
+                Assert.Equal(new[] { 1000, 1000 }, new[] { Field<int>(app, "MinLife"), Field<int>(app, "MaxLife") });
+            }
+        }
+
+        [Fact]
         public void EmittersAndTheSystemAreRenamed()
         {
             using (var app = new ParticleEditorApp())
@@ -333,6 +353,7 @@ namespace AGKSceneBuilder.Tests
                 using (new Dialogs(Dialogs.Choose(path)))
                     app.Click("openToolStripMenuItem");
                 Assert.Equal(new[] { "Sparkler", "core", "trail" }, Tree(app));
+                Assert.Equal("Sparkler", app.Get<MetroLabel>("NameLabel").Text);
                 Assert.True(app.Preview.Received("EmitterSet:Sparkler"));
                 Assert.Equal("core", app.Get<MetroLabel>("EmitterLabel").Text);
                 Assert.Equal(40, app.Get<NumericUpDown>("RadiusUpDown").Value);
