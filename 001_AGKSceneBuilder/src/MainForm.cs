@@ -179,7 +179,7 @@ namespace AGK_Scene_Builder
             {
                 MessageBox.Show(ex.Message);
             }
-            FolderBrowser.Dispose();
+            FolderBrowser?.Dispose();
         }
 
         /// <summary>
@@ -222,8 +222,12 @@ namespace AGK_Scene_Builder
         {
             // Copies the queue and then clears it. Messages that arrive while this loop runs land
             // in the cleared list and are handled on the next tick.
-            var m = new List<AgKmessage>(AgkNet.Messages);
-            AgkNet.Messages.Clear();
+            List<AgKmessage> m;
+            lock (AgkNet.Messages)
+            {
+                m = new List<AgKmessage>(AgkNet.Messages);
+                AgkNet.Messages.Clear();
+            }
             foreach (var msg in m.Select(msg => msg.Msg))
             {
                 if (msg.Contains(":"))
@@ -696,10 +700,11 @@ namespace AGK_Scene_Builder
                     File.Copy(filePath,Agk.SceneFolder+fileName);
             Image image;
             // Loading through a stream that is then closed keeps the image file from staying
-            // locked.
+            // locked; the library keeps a copy that does not need the stream.
             using (var file = new FileStream(filePath, FileMode.Open, FileAccess.Read))
+            using (var loaded = Image.FromStream(file))
             {
-                image = Image.FromStream(file);
+                image = new Bitmap(loaded);
                 // Throws if fileName is already a key. AddSpriteButton_Click checks for this
                 // first, but the engine's LoadImage path does not.
                 ImageLibrary.Add(fileName, image);
@@ -744,10 +749,12 @@ namespace AGK_Scene_Builder
             if (image == null) return;
             if (e.Button != MouseButtons.Left) return;
             // _dragging lets the timer finish the drop over the engine window. DoDragDrop blocks
-            // until the mouse is released, and it serves the remove button.
+            // until the mouse is released, and it serves the remove button. A drag released
+            // anywhere else ends with the flag cleared.
             _dragging = true;
             _dragEventData = image.Tag.ToString();
             image.DoDragDrop(image.Tag.ToString(), DragDropEffects.All);
+            _dragging = false;
         }
 
         private void RemoveSpriteButton_DragEnter(object sender, DragEventArgs e)
@@ -790,6 +797,7 @@ namespace AGK_Scene_Builder
             if(showMessage)
                 if (MessageBox.Show(@"Delete this image and all sprites using it?", @"Warning", MessageBoxButtons.YesNo,
                     MessageBoxIcon.Warning) != DialogResult.Yes) return;
+            ImageLibrary.TryGetValue(name, out var image);
             ImageLibrary.Remove(name);
             if (File.Exists(Agk.SceneFolder+name)) File.Delete(Agk.SceneFolder+name);
             //remove from images panel
@@ -800,6 +808,7 @@ namespace AGK_Scene_Builder
             {
                 control.Dispose();
             }
+            image?.Dispose();
 
             //remove from scene in agk
             if (tellAgk) Agk.Comm("RemoveImage", name);
@@ -847,6 +856,7 @@ namespace AGK_Scene_Builder
             _dragging = true;
             _dragEventData = pic.Tag.ToString();
             pic.DoDragDrop(_dragEventData, DragDropEffects.All);
+            _dragging = false;
         }
 
         private void RemoveParticleButton_DragEnter(object sender, DragEventArgs e)
@@ -859,7 +869,7 @@ namespace AGK_Scene_Builder
             else
             {
                 e.Effect = DragDropEffects.None;
-                RemoveSpriteButton.BackColor = SystemColors.ControlDark;
+                RemoveParticleButton.BackColor = SystemColors.ControlDark;
             }
         }
 
@@ -1270,8 +1280,8 @@ namespace AGK_Scene_Builder
 
         private void aboutAGKSceneBuilderToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            var aboutForm = new AboutBox1();
-            aboutForm.ShowDialog();
+            using (var aboutForm = new AboutBox1())
+                aboutForm.ShowDialog();
         }
 
         private void resetZoomToolStripMenuItem_Click(object sender, EventArgs e)

@@ -21,8 +21,12 @@ namespace AgkNetExample
             while (true)
             {
                 Thread.Sleep(100);
-                var messages = new List<AgKmessage>(AgkNet.Messages);
-                AgkNet.Messages.Clear();
+                List<AgKmessage> messages;
+                lock (AgkNet.Messages)
+                {
+                    messages = new List<AgKmessage>(AgkNet.Messages);
+                    AgkNet.Messages.Clear();
+                }
                 foreach (var message in messages)
                 {
                     Console.WriteLine(message.Type1 + "," + message.Type2 + ": " + message.Msg);

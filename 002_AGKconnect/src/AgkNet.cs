@@ -38,7 +38,7 @@ namespace AGKconnect
 
         /// <summary>
         /// Shared between the receive callbacks and whoever reads the list; the callbacks add to it
-        /// from thread-pool threads.
+        /// from thread-pool threads, so every add and every read locks the list.
         /// </summary>
         public static List<AgKmessage> Messages;
 
@@ -94,8 +94,8 @@ namespace AGKconnect
         {
             try
             {
-                _mainSocket.Close();
                 NetworkRunning = false;
+                _mainSocket.Close();
             }
             catch (Exception ex)
             {
@@ -118,8 +118,8 @@ namespace AGKconnect
                 {
                     if (!Client[i].FlgInUse)
                     {
-                        // EndAccept runs only when a free slot exists; when all slots are busy the
-                        // pending accept is not completed before a new one is started.
+                        // EndAccept runs here only when a free slot exists; when all slots are
+                        // busy the connection is accepted and closed below.
                         Client[i].WorkerSocket = _mainSocket.EndAccept(asyn);
                         Client[i].WorkerSocket.NoDelay = true;
                         // A small receive buffer with a large send buffer and no timeout means a
@@ -137,6 +137,7 @@ namespace AGKconnect
                 if (uS == -1)
                 {
                     Log.Add("Server is full!");
+                    _mainSocket.EndAccept(asyn).Close();
                     _mainSocket.BeginAccept(new AsyncCallback(OnClientConnect), null);
                     return;
                 }
@@ -280,7 +281,7 @@ namespace AGKconnect
             catch (SocketException e)
             {
                 // 10054 is the Winsock code for a connection reset by the peer; other socket
-                // errors are dropped without a log entry.
+                // errors are logged and free the slot.
                 if (e.ErrorCode == 10054)
                 {
                     // connection forcibly closed
@@ -292,7 +293,12 @@ namespace AGKconnect
                         Type1 = 120,
                         Msg = "Client " + uIdx + " Disconnected"
                     };
-                    Messages.Add(m);
+                    lock (Messages) Messages.Add(m);
+                }
+                else
+                {
+                    Log.Add("Error_OnPacketIdReceived :  " + e.Message);
+                    Client[uIdx]?.Clear();
                 }
             }             // subsequent callbacks yields null reference
             catch (Exception)
@@ -305,7 +311,7 @@ namespace AGKconnect
                     Type1 = 120,
                     Msg = "Client " + uIdx + " Disconnected"
                 };
-                Messages.Add(m);
+                lock (Messages) Messages.Add(m);
             }
         }
 
@@ -393,7 +399,7 @@ namespace AGKconnect
                             Type1 = 120,
                             Msg = "Client " + uIdx + " Disconnected"
                         };
-                        Messages.Add(m);
+                        lock (Messages) Messages.Add(m);
                     }
                     else
                     {
@@ -410,7 +416,7 @@ namespace AGKconnect
                         Type1 = 120,
                         Msg = "Client " + uIdx + " Disconnected"
                     };
-                    Messages.Add(m);
+                    lock (Messages) Messages.Add(m);
                 }
             }
         }
@@ -439,7 +445,14 @@ namespace AGKconnect
                             Type1 = 120,
                             Msg = "Client " + uIdx + " Disconnected"
                         };
-                        Messages.Add(m);
+                        lock (Messages) Messages.Add(m);
+                        return;
+                    }
+
+                    // Fewer than 16 bytes means the header has not all arrived; it is peeked again.
+                    if (iRecv < 16)
+                    {
+                        Client[uIdx].WorkerSocket.BeginReceive(Client[uIdx].RecvBuffer, 0, 16, SocketFlags.Peek, _pfnPacketData5CallBack, uIdx);
                         return;
                     }
 
@@ -463,7 +476,7 @@ namespace AGKconnect
                                 Type1 = 120,
                                 Msg = "Client " + uIdx + " Disconnected"
                             };
-                            Messages.Add(m);
+                            lock (Messages) Messages.Add(m);
                             return;
                         }
                         Client[uIdx].NeedLen = 16 + dataLen;
@@ -505,7 +518,7 @@ namespace AGKconnect
                             Type1 = 120,
                             Msg = "Client " + uIdx + " Disconnected"
                         };
-                        Messages.Add(m);
+                        lock (Messages) Messages.Add(m);
                     }
                     else
                     {
@@ -522,7 +535,7 @@ namespace AGKconnect
                         Type1 = 120,
                         Msg = "Client " + uIdx + " Disconnected"
                     };
-                    Messages.Add(m);
+                    lock (Messages) Messages.Add(m);
                 }
             }
         }
@@ -548,7 +561,7 @@ namespace AGKconnect
                     Type1 = 120,
                     Msg = ex.Message
                 };
-                Messages.Add(ae);
+                lock (Messages) Messages.Add(ae);
             }
         }
 
@@ -570,7 +583,7 @@ namespace AGKconnect
                 // The text length is not checked against the buffer; a value that runs past the
                 // buffer throws, and the error ends up as a type 120 message.
                 m.Msg = System.Text.Encoding.UTF8.GetString(Client[cIndex].RecvBuffer, uP, iLen);
-                Messages.Add(m);
+                lock (Messages) Messages.Add(m);
             }
             catch (Exception ex)
             {
@@ -579,7 +592,7 @@ namespace AGKconnect
                     Type1 = 120,
                     Msg = ex.Message
                 };
-                Messages.Add(m);
+                lock (Messages) Messages.Add(m);
             }
         }
     }

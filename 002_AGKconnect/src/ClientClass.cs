@@ -152,6 +152,7 @@ namespace AGKconnect
 
                 if (State == ClientStateEnum.Game && PartyIndex > 0)
                 {
+                    WorkerSocket?.Close();
                     Clear();
                 }
             }

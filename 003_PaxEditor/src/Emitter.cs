@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Globalization;
 using System.IO;
 
 
@@ -145,16 +146,17 @@ namespace PaxEditor
         {
             string output = "Emitter:" + Name + Environment.NewLine;
             output += "Image:" + ImageName + Environment.NewLine;
-            // X and Y are separated by a comma. MinMax and Life use a semicolon instead.
-            output += "Pos:" + X + "," + Y + Environment.NewLine;
+            // X and Y are separated by a comma. MinMax and Life use a semicolon instead. Numbers
+            // are written with a point in every culture, as the loader reads them.
+            output += "Pos:" + X.ToString(CultureInfo.InvariantCulture) + "," + Y.ToString(CultureInfo.InvariantCulture) + Environment.NewLine;
             output += "Loop:" + Loop + Environment.NewLine;
 
             //Emission
-            output += "Freq:" + Frequency + Environment.NewLine;
+            output += "Freq:" + Frequency.ToString(CultureInfo.InvariantCulture) + Environment.NewLine;
             output += "MinMax:" + Min + ";" + Max + Environment.NewLine;
             output += "Life:" + MinLife + ";" + MaxLife + Environment.NewLine;
-            output += "VelocityMin:" + VelocityMin + Environment.NewLine;
-            output += "VelocityMax:" + VelocityMax + Environment.NewLine;
+            output += "VelocityMin:" + VelocityMin.ToString(CultureInfo.InvariantCulture) + Environment.NewLine;
+            output += "VelocityMax:" + VelocityMax.ToString(CultureInfo.InvariantCulture) + Environment.NewLine;
             output += "AngleMin:" + AngleMin + Environment.NewLine;
             output += "AngleMax:" + AngleMax + Environment.NewLine;
 
@@ -162,8 +164,8 @@ namespace PaxEditor
             output += "AlphaMode:" + AlphaMode + Environment.NewLine;
             output += "AlphaMin:" + AlphaMin + Environment.NewLine;
             output += "AlphaMax:" + AlphaMax + Environment.NewLine;
-            output += "AlphaStart:" + AlphaStart + Environment.NewLine;
-            output += "AlphaEnd:" + AlphaEnd + Environment.NewLine;
+            output += "AlphaStart:" + AlphaStart.ToString(CultureInfo.InvariantCulture) + Environment.NewLine;
+            output += "AlphaEnd:" + AlphaEnd.ToString(CultureInfo.InvariantCulture) + Environment.NewLine;
 
             //Shape
             output += "Shape:" + Shape + Environment.NewLine;
@@ -173,21 +175,21 @@ namespace PaxEditor
 
             //Scale
             output += "ScaleMode:" + ScaleMode + Environment.NewLine;
-            output += "ScaleMin:" + ScaleMin + Environment.NewLine;
-            output += "ScaleMax:" + ScaleMax + Environment.NewLine;
-            output += "ScaleStart:" + ScaleStart + Environment.NewLine;
-            output += "ScaleEnd:" + ScaleEnd + Environment.NewLine;
+            output += "ScaleMin:" + ScaleMin.ToString(CultureInfo.InvariantCulture) + Environment.NewLine;
+            output += "ScaleMax:" + ScaleMax.ToString(CultureInfo.InvariantCulture) + Environment.NewLine;
+            output += "ScaleStart:" + ScaleStart.ToString(CultureInfo.InvariantCulture) + Environment.NewLine;
+            output += "ScaleEnd:" + ScaleEnd.ToString(CultureInfo.InvariantCulture) + Environment.NewLine;
 
             //Movement
             output += "MovementMode:" + MovementMode + Environment.NewLine;
-            output += "MovementFactor:" + MovementFactor + Environment.NewLine;
+            output += "MovementFactor:" + MovementFactor.ToString(CultureInfo.InvariantCulture) + Environment.NewLine;
 
             //Rotation
             output += "RotationMode:" + RotationMode + Environment.NewLine;
             output += "RotationStartMin:" + RotationStartMin + Environment.NewLine;
             output += "RotationStartMax:" + RotationStartMax + Environment.NewLine;
-            output += "RotationVelMin:" + RotationVelMin + Environment.NewLine;
-            output += "RotationVelMax:" + RotationVelMax + Environment.NewLine;
+            output += "RotationVelMin:" + RotationVelMin.ToString(CultureInfo.InvariantCulture) + Environment.NewLine;
+            output += "RotationVelMax:" + RotationVelMax.ToString(CultureInfo.InvariantCulture) + Environment.NewLine;
 
             //Misc
             output += "Shader:" + Shader + Environment.NewLine;
@@ -206,11 +208,11 @@ namespace PaxEditor
             }
 
             //Physics
-            output += "Gravity:" + Gravity + Environment.NewLine;
+            output += "Gravity:" + Gravity.ToString(CultureInfo.InvariantCulture) + Environment.NewLine;
             output += "WindMode:" + WindMode + Environment.NewLine;
-            output += "WindMin:" + WindMin + Environment.NewLine;
-            output += "WindMax:" + WindMax + Environment.NewLine;
-            output += "WindRate:" + WindRate + Environment.NewLine;
+            output += "WindMin:" + WindMin.ToString(CultureInfo.InvariantCulture) + Environment.NewLine;
+            output += "WindMax:" + WindMax.ToString(CultureInfo.InvariantCulture) + Environment.NewLine;
+            output += "WindRate:" + WindRate.ToString(CultureInfo.InvariantCulture) + Environment.NewLine;
             return output;
         }
 

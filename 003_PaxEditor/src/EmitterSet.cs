@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Globalization;
 using System.Linq;
 
 namespace PaxEditor
@@ -49,7 +50,7 @@ namespace PaxEditor
             int count = Convert.ToInt32(countsplit[1]);
             // This is the only length check. A shorter list simply yields an empty set, while a
             // malformed field throws from Convert or indexing.
-            if (cnt < (count * 40) + 2) return;
+            if (cnt < (count * 41) + 2) return;
             int virt = 0;
             for (int i = 0; i < count; i++) //Each Emitter
             {
@@ -64,8 +65,8 @@ namespace PaxEditor
                 string imageName = loadList[index].Split(':')[1];
                 index++; //Pos: x;y;
                 string pos = loadList[index].Split(':')[1];
-                double x = Convert.ToDouble(pos.Split(',')[0]);
-                double y = Convert.ToDouble(pos.Split(',')[1]);
+                double x = Convert.ToDouble(pos.Split(',')[0], CultureInfo.InvariantCulture);
+                double y = Convert.ToDouble(pos.Split(',')[1], CultureInfo.InvariantCulture);
                 index++; //Loop:
                 bool loop = loadList[index].Split(':')[1] == "True";
 
@@ -76,7 +77,7 @@ namespace PaxEditor
                 index++; //Freq:
                 // The stored period is assigned directly, without SetEmissionFrequency, so no
                 // second inversion is applied.
-                emitter.Frequency = Convert.ToDouble(loadList[index].Split(':')[1]);
+                emitter.Frequency = Convert.ToDouble(loadList[index].Split(':')[1], CultureInfo.InvariantCulture);
                 index++; //MinMax:
                 string minmax = loadList[index].Split(':')[1];
                 emitter.Min = Convert.ToInt32(minmax.Split(';')[0]);
@@ -102,9 +103,9 @@ namespace PaxEditor
                 index++; //AlphaMax:
                 emitter.AlphaMax = Convert.ToInt32(loadList[index].Split(':')[1]); 
                 index++; //AlphaStart
-                emitter.AlphaStart = Convert.ToDouble(loadList[index].Split(':')[1]);
+                emitter.AlphaStart = Convert.ToDouble(loadList[index].Split(':')[1], CultureInfo.InvariantCulture);
                 index++; //AlphaEnd
-                emitter.AlphaEnd = Convert.ToDouble(loadList[index].Split(':')[1]);
+                emitter.AlphaEnd = Convert.ToDouble(loadList[index].Split(':')[1], CultureInfo.InvariantCulture);
 
                 //Shape
                 index++; //Shape
@@ -120,19 +121,19 @@ namespace PaxEditor
                 index++; //ScaleMode
                 emitter.ScaleMode = loadList[index].Split(':')[1];
                 index++; //ScaleMin
-                emitter.ScaleMin = Convert.ToDouble(loadList[index].Split(':')[1]);
+                emitter.ScaleMin = Convert.ToDouble(loadList[index].Split(':')[1], CultureInfo.InvariantCulture);
                 index++; //ScaleMax
-                emitter.ScaleMax = Convert.ToDouble(loadList[index].Split(':')[1]);
+                emitter.ScaleMax = Convert.ToDouble(loadList[index].Split(':')[1], CultureInfo.InvariantCulture);
                 index++; //ScaleStart
-                emitter.ScaleStart = Convert.ToDouble(loadList[index].Split(':')[1]);
+                emitter.ScaleStart = Convert.ToDouble(loadList[index].Split(':')[1], CultureInfo.InvariantCulture);
                 index++; //ScaleEnd
-                emitter.ScaleEnd = Convert.ToDouble(loadList[index].Split(':')[1]);
+                emitter.ScaleEnd = Convert.ToDouble(loadList[index].Split(':')[1], CultureInfo.InvariantCulture);
 
                 //Movement
                 index++; //MovementMode
                 emitter.MovementMode = loadList[index].Split(':')[1];
                 index++; //MovementFactor
-                emitter.MovementFactor = Convert.ToDouble(loadList[index].Split(':')[1]);
+                emitter.MovementFactor = Convert.ToDouble(loadList[index].Split(':')[1], CultureInfo.InvariantCulture);
 
                 //Rotation
                 index++; //RotationMode
@@ -142,9 +143,9 @@ namespace PaxEditor
                 index++; //RotationStartMax
                 emitter.RotationStartMax = Convert.ToInt32(loadList[index].Split(':')[1]);
                 index++; //RotationVelMin
-                emitter.RotationVelMin = Convert.ToDouble(loadList[index].Split(':')[1]);
+                emitter.RotationVelMin = Convert.ToDouble(loadList[index].Split(':')[1], CultureInfo.InvariantCulture);
                 index++; //RotationVelMax
-                emitter.RotationVelMax = Convert.ToDouble(loadList[index].Split(':')[1]);
+                emitter.RotationVelMax = Convert.ToDouble(loadList[index].Split(':')[1], CultureInfo.InvariantCulture);
 
                 //Misc
                 index++; //Shader
@@ -175,15 +176,15 @@ namespace PaxEditor
 
                 //Physics
                 index++; //Gravity
-                emitter.Gravity = Convert.ToDouble(loadList[index].Split(':')[1]);
+                emitter.Gravity = Convert.ToDouble(loadList[index].Split(':')[1], CultureInfo.InvariantCulture);
                 index++; //WindMode
                 emitter.WindMode = loadList[index].Split(':')[1];
                 index++; //WindMin
-                emitter.WindMin = Convert.ToDouble(loadList[index].Split(':')[1]);
+                emitter.WindMin = Convert.ToDouble(loadList[index].Split(':')[1], CultureInfo.InvariantCulture);
                 index++; //WindMax
-                emitter.WindMax = Convert.ToDouble(loadList[index].Split(':')[1]);
+                emitter.WindMax = Convert.ToDouble(loadList[index].Split(':')[1], CultureInfo.InvariantCulture);
                 index++; //WindRate
-                emitter.WindRate = Convert.ToDouble(loadList[index].Split(':')[1]);
+                emitter.WindRate = Convert.ToDouble(loadList[index].Split(':')[1], CultureInfo.InvariantCulture);
 
                 EmitterList.Add(emitter);
             }

@@ -39,13 +39,13 @@ namespace PaxEditor
                                         var ystring = commvalue.Split('|')[1];
                                         if (!string.IsNullOrEmpty(xstring) && !string.IsNullOrEmpty(ystring))
                                         {
-                                            _emitterSet.EmitterList[_emitterSet.SelectedIndex].X = Convert.ToDouble(xstring);
-                                            _emitterSet.EmitterList[_emitterSet.SelectedIndex].Y = Convert.ToDouble(ystring);
+                                            _emitterSet.EmitterList[_emitterSet.SelectedIndex].X = Convert.ToDouble(xstring, CultureInfo.InvariantCulture);
+                                            _emitterSet.EmitterList[_emitterSet.SelectedIndex].Y = Convert.ToDouble(ystring, CultureInfo.InvariantCulture);
                                             // Labels show the offset rounded to whole units, for
                                             // example 12.6 shows as 13; the emitter keeps the
                                             // unrounded value.
-                                            xOffsetValueLabel.Text = (Math.Round(Convert.ToDouble(xstring),0)).ToString("G", CultureInfo.InvariantCulture);
-                                            yOffsetValueLabel.Text = (Math.Round(Convert.ToDouble(ystring), 0)).ToString("G", CultureInfo.InvariantCulture);
+                                            xOffsetValueLabel.Text = (Math.Round(Convert.ToDouble(xstring, CultureInfo.InvariantCulture),0)).ToString("G", CultureInfo.InvariantCulture);
+                                            yOffsetValueLabel.Text = (Math.Round(Convert.ToDouble(ystring, CultureInfo.InvariantCulture), 0)).ToString("G", CultureInfo.InvariantCulture);
                                             HiddenFlowLabel.Text = "";
                                             HiddenFlowLabel.Height = 2;
                                         }
@@ -469,7 +469,8 @@ namespace PaxEditor
         /// <summary>
         /// Writes the effect to media\&lt;scene name&gt;.pax. Images are written only when no file
         /// of that name already exists, so existing images are never replaced, and a failure on one
-        /// image does not stop the rest. The form closes after saving.
+        /// image does not stop the rest. The form closes after saving; a failed write shows its
+        /// error and leaves the form open.
         /// </summary>
         private void saveToolStripMenuItem_Click(object sender, EventArgs e)
         {
@@ -504,8 +505,9 @@ namespace PaxEditor
                 MessageBox.Show("Saved Ok!");
                 Close();
             }
-            catch (Exception)
+            catch (Exception error)
             {
+                MessageBox.Show("Error saving particle system: " + error.Message);
             }
         }
 

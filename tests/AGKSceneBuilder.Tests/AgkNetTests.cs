@@ -142,6 +142,15 @@ namespace AGKSceneBuilder.Tests
                 Assert.Equal(60, message.Type2);
                 Assert.Equal("SelectSprite:héros;✓", message.Msg);
 
+                // A request whose header arrives in two pieces is decoded once, whole.
+                var request = Ints(5, 0, 0, 12 + 5, 30, 60, 5).Concat(Encoding.UTF8.GetBytes("Title")).ToArray();
+                client.Send(request.Take(8).ToArray());
+                System.Threading.Thread.Sleep(50);
+                client.Send(request.Skip(8).ToArray());
+                Assert.True(Ui.WaitUntil(() => AgkNet.Messages.Count > 1));
+                Ui.Pump(200);
+                Assert.Equal(new[] { "SelectSprite:héros;✓", "Title" }, AgkNet.Messages.Select(m => m.Msg));
+
                 client.Send(Ints(7));
                 var ping = client.Read(28);
                 Assert.Equal(new[] { 6, 0, 2, 1 }, ToInts(ping, 0, 4));

@@ -96,6 +96,30 @@ namespace AGKSceneBuilder.Tests
             return true;
         }
 
+        /// <summary>
+        /// Moves and presses the real mouse through xdotool, as a user does, while the forms
+        /// handle it.
+        /// </summary>
+        public static void Mouse(string actions)
+        {
+            using (var xdotool = Process.Start(new ProcessStartInfo("xdotool", actions) { UseShellExecute = false }))
+                Assert.True(WaitUntil(() => xdotool.HasExited, 10000));
+        }
+
+        public static void InCulture(string name, Action action)
+        {
+            var culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo(name);
+            try
+            {
+                action();
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
+        }
+
         public static IEnumerable<Control> All(Control parent)
         {
             foreach (Control child in parent.Controls)

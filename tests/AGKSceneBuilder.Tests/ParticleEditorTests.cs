@@ -329,8 +329,12 @@ namespace AGKSceneBuilder.Tests
                 app.Click("EmissionButton");
                 app.Click("button1");
                 Assert.True(app.Preview.Received("GetNewOffset:untitled emitter"));
-                app.Preview.Answer("NewOffset:12.6|-3.2");
-                Assert.True(Ui.WaitUntil(() => app.Get<MetroLabel>("xOffsetValueLabel").Text == "13"));
+                // The preview writes its numbers with a point, whatever the editor's culture.
+                Ui.InCulture("de-DE", () =>
+                {
+                    app.Preview.Answer("NewOffset:12.6|-3.2");
+                    Assert.True(Ui.WaitUntil(() => app.Get<MetroLabel>("xOffsetValueLabel").Text == "13"));
+                });
                 Assert.Equal("-3", app.Get<MetroLabel>("yOffsetValueLabel").Text);
                 Assert.Equal(12.6, Field<double>(app, "X"));
                 Assert.Equal(-3.2, Field<double>(app, "Y"));
@@ -414,6 +418,16 @@ namespace AGKSceneBuilder.Tests
                 {
                     using (new Dialogs(Dialogs.Type("Saved System")))
                         app.Click("NameLabel");
+                    // A file that cannot be written shows its error, and the dialog stays open.
+                    Directory.CreateDirectory(saved);
+                    using (var dialogs = new Dialogs(Dialogs.Press("OK")))
+                    {
+                        app.Click("saveToolStripMenuItem");
+                        Assert.Equal(0, dialogs.Unanswered);
+                    }
+                    Assert.False(app.Form.IsDisposed);
+                    Directory.Delete(saved);
+
                     using (var dialogs = new Dialogs(Dialogs.Press("OK")))
                     {
                         app.Click("saveToolStripMenuItem");
@@ -426,6 +440,7 @@ namespace AGKSceneBuilder.Tests
             }
             finally
             {
+                if (Directory.Exists(saved)) Directory.Delete(saved);
                 File.Delete(saved);
             }
         }
@@ -464,6 +479,8 @@ namespace AGKSceneBuilder.Tests
             var set = LoadSet(TwoEmitters);
             Assert.Equal(TwoEmitters, Output(set));
             Assert.Equal(TwoEmitters, Output(LoadSet(Output(set))));
+            // A file saved under a culture with a decimal comma reads back the same.
+            Ui.InCulture("de-DE", () => Assert.Equal(TwoEmitters, Output(LoadSet(Output(LoadSet(TwoEmitters))))));
             var trail = Ui.Get<IList>(set, "EmitterList")[1];
             Assert.Equal("trail", Ui.Get<string>(trail, "Name"));
             Assert.Equal("Varying", Ui.Get<string>(trail, "WindMode"));
