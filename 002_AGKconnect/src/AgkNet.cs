@@ -285,12 +285,11 @@ namespace AGKconnect
                 if (e.ErrorCode == 10054)
                 {
                     // connection forcibly closed
-                    ClientClass c = Client[uIdx];
-                    c?.Clear();
+                    Client[uIdx]?.Clear();
 
                     AgKmessage m = new AgKmessage
                     {
-                        Type1 = 120,
+                        Type1 = (int)PktMessageType1.ERROR,
                         Msg = "Client " + uIdx + " Disconnected"
                     };
                     lock (Messages) Messages.Add(m);
@@ -303,12 +302,11 @@ namespace AGKconnect
             }             // subsequent callbacks yields null reference
             catch (Exception)
             {
-                ClientClass c = Client[uIdx];
-                c?.Clear();
+                Client[uIdx]?.Clear();
 
                 AgKmessage m = new AgKmessage
                 {
-                    Type1 = 120,
+                    Type1 = (int)PktMessageType1.ERROR,
                     Msg = "Client " + uIdx + " Disconnected"
                 };
                 lock (Messages) Messages.Add(m);
@@ -391,12 +389,11 @@ namespace AGKconnect
                     if (se.ErrorCode == 10054)
                     {
                         // connection forcibly closed
-                        ClientClass c = Client[uIdx];
-                        c?.Clear();
+                        Client[uIdx]?.Clear();
 
                         AgKmessage m = new AgKmessage
                         {
-                            Type1 = 120,
+                            Type1 = (int)PktMessageType1.ERROR,
                             Msg = "Client " + uIdx + " Disconnected"
                         };
                         lock (Messages) Messages.Add(m);
@@ -408,12 +405,11 @@ namespace AGKconnect
                 }              // subsequent callbacks yields null reference
                 catch (Exception)
                 {
-                    ClientClass c = Client[uIdx];
-                    c?.Clear();
+                    Client[uIdx]?.Clear();
 
                     AgKmessage m = new AgKmessage
                     {
-                        Type1 = 120,
+                        Type1 = (int)PktMessageType1.ERROR,
                         Msg = "Client " + uIdx + " Disconnected"
                     };
                     lock (Messages) Messages.Add(m);
@@ -442,7 +438,7 @@ namespace AGKconnect
                         Client[uIdx].Clear();
                         AgKmessage m = new AgKmessage
                         {
-                            Type1 = 120,
+                            Type1 = (int)PktMessageType1.ERROR,
                             Msg = "Client " + uIdx + " Disconnected"
                         };
                         lock (Messages) Messages.Add(m);
@@ -473,7 +469,7 @@ namespace AGKconnect
                             Client[uIdx].Clear();
                             AgKmessage m = new AgKmessage
                             {
-                                Type1 = 120,
+                                Type1 = (int)PktMessageType1.ERROR,
                                 Msg = "Client " + uIdx + " Disconnected"
                             };
                             lock (Messages) Messages.Add(m);
@@ -510,12 +506,11 @@ namespace AGKconnect
                     if (se.ErrorCode == 10054)
                     {
                         // connection forcibly closed
-                        ClientClass c = Client[uIdx];
-                        c?.Clear();
+                        Client[uIdx]?.Clear();
 
                         AgKmessage m = new AgKmessage
                         {
-                            Type1 = 120,
+                            Type1 = (int)PktMessageType1.ERROR,
                             Msg = "Client " + uIdx + " Disconnected"
                         };
                         lock (Messages) Messages.Add(m);
@@ -527,12 +522,11 @@ namespace AGKconnect
                 }              // subsequent callbacks yields null reference
                 catch (Exception)
                 {
-                    ClientClass c = Client[uIdx];
-                    c?.Clear();
+                    Client[uIdx]?.Clear();
 
                     AgKmessage m = new AgKmessage
                     {
-                        Type1 = 120,
+                        Type1 = (int)PktMessageType1.ERROR,
                         Msg = "Client " + uIdx + " Disconnected"
                     };
                     lock (Messages) Messages.Add(m);
@@ -558,7 +552,7 @@ namespace AGKconnect
                 Log.Add("Error_SendResult :  " + ex.Message);
                 AgKmessage ae = new AgKmessage
                 {
-                    Type1 = 120,
+                    Type1 = (int)PktMessageType1.ERROR,
                     Msg = ex.Message
                 };
                 lock (Messages) Messages.Add(ae);
@@ -589,7 +583,7 @@ namespace AGKconnect
             {
                 AgKmessage m = new AgKmessage
                 {
-                    Type1 = 120,
+                    Type1 = (int)PktMessageType1.ERROR,
                     Msg = ex.Message
                 };
                 lock (Messages) Messages.Add(m);
