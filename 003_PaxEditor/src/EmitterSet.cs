@@ -51,12 +51,13 @@ namespace PaxEditor
             // This is the only length check. A shorter list simply yields an empty set, while a
             // malformed field throws from Convert or indexing.
             if (cnt < (count * 41) + 2) return;
-            int virt = 0;
+            int earlierColorLines = 0;
             for (int i = 0; i < count; i++) //Each Emitter
             {
-                // virt adds the colour lines of earlier emitters. For example, the second emitter
-                // after one with 2 colours starts at 41+1+2 = 44, and its first field is at 45.
-                int index = (i * 41) + 1 + virt;
+                // earlierColorLines counts the colour lines of earlier emitters. For example, the
+                // second emitter after one with 2 colours starts at 41+1+2 = 44, and its first field
+                // is at 45.
+                int index = (i * 41) + 1 + earlierColorLines;
                 index++; //Emitter:Name;
                 // Only the text between the first and second colon is kept, so a value containing
                 // ':' is cut short.
@@ -172,7 +173,7 @@ namespace PaxEditor
                 }
                 // This shifts where the next emitter starts by the number of colour lines just
                 // consumed.
-                virt += colorCount;
+                earlierColorLines += colorCount;
 
                 //Physics
                 index++; //Gravity
