@@ -519,7 +519,7 @@ namespace AGK_Scene_Builder
             this.SpriteLayerComboBox.TabIndex = 1;
             this.SpriteLayerComboBox.Theme = MetroFramework.MetroThemeStyle.Dark;
             this.SpriteLayerComboBox.UseSelectable = true;
-            this.SpriteLayerComboBox.SelectedIndexChanged += new System.EventHandler(this.SpriteLayerComboBox_SelectedIndexChanged_1);
+            this.SpriteLayerComboBox.SelectedIndexChanged += new System.EventHandler(this.SpriteLayerComboBox_SelectedIndexChanged);
             // 
             // label2
             // 

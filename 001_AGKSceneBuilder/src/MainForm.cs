@@ -615,7 +615,7 @@ namespace AGK_Scene_Builder
         {
         }
 
-        private void SpriteLayerComboBox_SelectedIndexChanged_1(object sender, EventArgs e)
+        private void SpriteLayerComboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
             Agk.Comm("SpriteLayer",SpriteLayerComboBox.Text);
         }
