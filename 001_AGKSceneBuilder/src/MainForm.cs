@@ -1188,9 +1188,9 @@ namespace AGK_Scene_Builder
         /// </summary>
         private string GetRgbString(Color color)
         {
-            string red = (Convert.ToInt32(color.R.ToString(CultureInfo.InvariantCulture))).ToString(CultureInfo.InvariantCulture);
-            string green = (Convert.ToInt32(color.G.ToString(CultureInfo.InvariantCulture))).ToString(CultureInfo.InvariantCulture);
-            string blue = (Convert.ToInt32(color.B.ToString(CultureInfo.InvariantCulture))).ToString(CultureInfo.InvariantCulture);
+            string red = color.R.ToString(CultureInfo.InvariantCulture);
+            string green = color.G.ToString(CultureInfo.InvariantCulture);
+            string blue = color.B.ToString(CultureInfo.InvariantCulture);
             return red + @"," + green + @"," + blue;
         }
 
