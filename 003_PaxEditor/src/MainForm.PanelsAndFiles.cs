@@ -261,8 +261,8 @@ namespace PaxEditor
                 {
                     FrequencyPanel.Visible = false;
                     MinMaxEmissionPanel.Visible = true;
-                    MinEmissionUpDown.Value = (decimal)_emitterSet.EmitterList[_emitterSet.SelectedIndex].Min;
-                    MaxEmissionUpDown.Value = (decimal)_emitterSet.EmitterList[_emitterSet.SelectedIndex].Max;
+                    MinEmissionUpDown.Value = _emitterSet.EmitterList[_emitterSet.SelectedIndex].Min;
+                    MaxEmissionUpDown.Value = _emitterSet.EmitterList[_emitterSet.SelectedIndex].Max;
                 }
             }
         }

@@ -337,8 +337,8 @@ namespace PaxEditor
                 FitImageIntoPicturebox(ImagePictureBox);
                 ResetImagePanelSize();
                 ShaderComboBox.Text = _emitterSet.EmitterList[_emitterSet.SelectedIndex].Shader;
-                MinLifeUpDown.Value = (decimal)_emitterSet.EmitterList[_emitterSet.SelectedIndex].MinLife;
-                MaxLifeUpDown.Value = (decimal)_emitterSet.EmitterList[_emitterSet.SelectedIndex].MaxLife;
+                MinLifeUpDown.Value = _emitterSet.EmitterList[_emitterSet.SelectedIndex].MinLife;
+                MaxLifeUpDown.Value = _emitterSet.EmitterList[_emitterSet.SelectedIndex].MaxLife;
                 MovementComboBox.Text = _emitterSet.EmitterList[_emitterSet.SelectedIndex].MovementMode;
                 MovementFactorUpDown.Value = Convert.ToDecimal(_emitterSet.EmitterList[_emitterSet.SelectedIndex].MovementFactor);
                 VelocityMinUpDown.Value = Convert.ToDecimal(_emitterSet.EmitterList[_emitterSet.SelectedIndex].VelocityMin);
@@ -382,16 +382,16 @@ namespace PaxEditor
                 AlphaStartUpDown.Value = Convert.ToDecimal(_emitterSet.EmitterList[_emitterSet.SelectedIndex].AlphaStart);
                 AlphaEndUpDown.Value = Convert.ToDecimal(_emitterSet.EmitterList[_emitterSet.SelectedIndex].AlphaEnd);
                 EmitterShapeComboBox.Text = _emitterSet.EmitterList[_emitterSet.SelectedIndex].Shape;
-                RadiusUpDown.Value = (decimal)_emitterSet.EmitterList[_emitterSet.SelectedIndex].Radius;
-                ShapeLengthUpDown.Value = (decimal)_emitterSet.EmitterList[_emitterSet.SelectedIndex].ShapeLength;
-                ShapeHeightUpDown.Value = (decimal)_emitterSet.EmitterList[_emitterSet.SelectedIndex].ShapeHeight;
+                RadiusUpDown.Value = _emitterSet.EmitterList[_emitterSet.SelectedIndex].Radius;
+                ShapeLengthUpDown.Value = _emitterSet.EmitterList[_emitterSet.SelectedIndex].ShapeLength;
+                ShapeHeightUpDown.Value = _emitterSet.EmitterList[_emitterSet.SelectedIndex].ShapeHeight;
                 xOffsetValueLabel.Text = _emitterSet.EmitterList[_emitterSet.SelectedIndex].X.ToString(System.Globalization.CultureInfo.InvariantCulture);
                 yOffsetValueLabel.Text = _emitterSet.EmitterList[_emitterSet.SelectedIndex].Y.ToString(System.Globalization.CultureInfo.InvariantCulture);
                 // The loop flag picks which emission group is shown: continuous emitters show the
                 // frequency field, one-shot emitters show the min/max count.
                 _continuous = _emitterSet.EmitterList[_emitterSet.SelectedIndex].Loop;
-                MinEmissionUpDown.Value = (Decimal)_emitterSet.EmitterList[_emitterSet.SelectedIndex].Min;
-                MaxEmissionUpDown.Value = (Decimal)_emitterSet.EmitterList[_emitterSet.SelectedIndex].Max;
+                MinEmissionUpDown.Value = _emitterSet.EmitterList[_emitterSet.SelectedIndex].Min;
+                MaxEmissionUpDown.Value = _emitterSet.EmitterList[_emitterSet.SelectedIndex].Max;
                 // The box shows a rate while the emitter stores an interval, so a Frequency of
                 // 0.25 appears as 4. A Frequency of 0 gives infinity, which is written as text.
                 FrequencyUpDown.Text = (1.0 / _emitterSet.EmitterList[_emitterSet.SelectedIndex].Frequency).ToString(System.Globalization.CultureInfo.InvariantCulture);
