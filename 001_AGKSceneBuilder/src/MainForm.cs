@@ -1101,7 +1101,7 @@ namespace AGK_Scene_Builder
             _layerIndex--;
             // Builds a comma list such as "Default,Layer1,Layer2". The last character is dropped
             // to remove the trailing comma.
-            var layerOrder = LayerTreeView.Nodes.Cast<object>().Aggregate("", (current, node) => current + (((TreeNode) node).Text + ","));
+            var layerOrder = LayerTreeView.Nodes.Cast<TreeNode>().Aggregate("", (current, node) => current + (node.Text + ","));
             layerOrder = layerOrder.Substring(0, layerOrder.Length - 1);
             Agk.Comm("MoveLayerUp", layerOrder);
             ResetLayerCombos();
@@ -1115,7 +1115,7 @@ namespace AGK_Scene_Builder
             LayerTreeView.Nodes[_layerIndex].Text = LayerTreeView.Nodes[_layerIndex + 1].Text;
             LayerTreeView.Nodes[_layerIndex + 1].Text = prevText;
             _layerIndex++;
-            var layerOrder = LayerTreeView.Nodes.Cast<object>().Aggregate("", (current, node) => current + (((TreeNode) node).Text + ","));
+            var layerOrder = LayerTreeView.Nodes.Cast<TreeNode>().Aggregate("", (current, node) => current + (node.Text + ","));
             layerOrder = layerOrder.Substring(0, layerOrder.Length - 1);
             Agk.Comm("MoveLayerDown", layerOrder);
             ResetLayerCombos();
@@ -1233,7 +1233,7 @@ namespace AGK_Scene_Builder
         #region Aux functions
 
         private static bool TreeViewNodeContainsText(IEnumerable nodes, string text) {
-            return nodes.Cast<object>().Any(node => ((TreeNode) node).Text == text);
+            return nodes.Cast<TreeNode>().Any(node => node.Text == text);
         }
 
         /// <summary>
