@@ -85,16 +85,16 @@ namespace PaxEditor
         /// </summary>
         private static void FitControlToText(Control tb)
         {
-            var propsedSize = TextRenderer.MeasureText(tb.Text, tb.Font);
-            var pseudoHeight = propsedSize.Height;
-            var width = propsedSize.Width;
-            var rows = propsedSize.Height;
+            var proposedSize = TextRenderer.MeasureText(tb.Text, tb.Font);
+            var lineHeight = proposedSize.Height;
+            var width = proposedSize.Width;
+            var height = proposedSize.Height;
             while (width > tb.Width)
             {
                 width -= tb.Width;
-                rows += pseudoHeight;
+                height += lineHeight;
             }
-            tb.Height = rows;
+            tb.Height = height;
         }
 
 
@@ -363,8 +363,8 @@ namespace PaxEditor
         /// </summary>
         private void ResetImagePanelSize()
         {
-            var differnce = 128 - ImagePictureBox.Height;
-            ImagePanel.Height = 157-differnce;
+            var difference = 128 - ImagePictureBox.Height;
+            ImagePanel.Height = 157-difference;
             if (ImagePanel.Height < 44) ImagePanel.Height = 44;
         }
 
