@@ -171,7 +171,7 @@ namespace AGKSceneBuilder.Tests
             {
                 client.Send(Ints(5, 0, 0, 5000));
                 Assert.True(Freed(0));
-                Assert.True(Ui.WaitUntil(() => AgkNet.Messages.Any(m => m.Type1 == 120)));
+                Assert.True(Ui.WaitUntil(() => AgkNet.Messages.Any(m => m.Type1 == (int)PktMessageType1.ERROR)));
             }
             using (var client = Client.Connected(out _))
             {
